@@ -11,6 +11,7 @@ public class chartboostshow : MonoBehaviour {
 	void Awake() {
 		if(PlayerPrefs.GetInt("removead") == 0)
 		{
+			Chartboost.cacheInterstitial(CBLocation.Default);
 		}
 	}
 
@@ -18,6 +19,7 @@ public class chartboostshow : MonoBehaviour {
 	void Start () {
 		if(PlayerPrefs.GetInt("removead") == 0)
 		{
+			Chartboost.showInterstitial(CBLocation.Default);
 		}
 	}
 }
